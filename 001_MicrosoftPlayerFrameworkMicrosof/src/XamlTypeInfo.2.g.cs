@@ -2,8 +2,6 @@
 
 namespace Microsoft.PlayerFramework.Microsoft_Win81_PlayerFramework_Xaml_XamlTypeInfo
 {
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     internal partial class XamlTypeInfoProvider
     {
          private global::Windows.UI.Xaml.Markup.IXamlType CreateXamlType(int typeIndex)

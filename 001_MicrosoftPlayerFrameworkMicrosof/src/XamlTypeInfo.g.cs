@@ -5,6 +5,9 @@ namespace Microsoft.PlayerFramework.Microsoft_Win81_PlayerFramework_Xaml_XamlTyp
     internal partial class XamlTypeInfoProvider {
         private string[] _typeNameTable;
         private System.Type[] _typeTable;
+        private System.Collections.Generic.Dictionary<string, Windows.UI.Xaml.Markup.IXamlType> _xamlTypeCacheByName = new System.Collections.Generic.Dictionary<string, Windows.UI.Xaml.Markup.IXamlType>();
+        private System.Collections.Generic.Dictionary<System.Type, Windows.UI.Xaml.Markup.IXamlType> _xamlTypeCacheByType = new System.Collections.Generic.Dictionary<System.Type, Windows.UI.Xaml.Markup.IXamlType>();
+        private System.Collections.Generic.Dictionary<string, Windows.UI.Xaml.Markup.IXamlMember> _xamlMembers = new System.Collections.Generic.Dictionary<string, Windows.UI.Xaml.Markup.IXamlMember>();
         
         public Windows.UI.Xaml.Markup.IXamlType GetXamlTypeByType(System.Type type) {
             Windows.UI.Xaml.Markup.IXamlType result;
