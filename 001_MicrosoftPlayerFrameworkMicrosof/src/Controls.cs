@@ -622,7 +622,6 @@ namespace Microsoft.PlayerFramework
             set { SetValue(DisplayAllItemsProperty, value); }
         }
 
-
         public static readonly DependencyProperty PositionProperty = DependencyProperty.RegisterAttached("Position", typeof(double), typeof(PositionedItemsPanel), new PropertyMetadata(0.0));
 
         public static double GetPosition(DependencyObject obj)
