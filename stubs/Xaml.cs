@@ -10,14 +10,11 @@ namespace Windows.UI.Xaml
 
     public sealed class DependencyPropertyChangedEventArgs
     {
-        internal DependencyPropertyChangedEventArgs(DependencyProperty property, object oldValue, object newValue)
+        internal DependencyPropertyChangedEventArgs(object oldValue, object newValue)
         {
-            Property = property;
             OldValue = oldValue;
             NewValue = newValue;
         }
-
-        public DependencyProperty Property { get; }
 
         public object OldValue { get; }
 
@@ -78,7 +75,7 @@ namespace Windows.UI.Xaml
             values[dp] = value;
             if (dp.Metadata.PropertyChangedCallback != null && !Equals(oldValue, value))
             {
-                dp.Metadata.PropertyChangedCallback(this, new DependencyPropertyChangedEventArgs(dp, oldValue, value));
+                dp.Metadata.PropertyChangedCallback(this, new DependencyPropertyChangedEventArgs(oldValue, value));
             }
         }
     }
