@@ -44,14 +44,14 @@ namespace Microsoft.PlayerFramework.Example
 
         private static object Load(XElement element)
         {
-            IXamlType type = GetType(element.Name, element.Name.LocalName);
+            IXamlType type = GetType(element.Name.Namespace, element.Name.LocalName);
             object instance = type.ActivateInstance();
 
             foreach (XAttribute attribute in element.Attributes().Where(a => !a.IsNamespaceDeclaration))
             {
                 string name = attribute.Name.LocalName;
                 int dot = name.IndexOf('.');
-                IXamlType owner = dot < 0 ? type : GetType(attribute.Name, name.Substring(0, dot));
+                IXamlType owner = dot < 0 ? type : GetType(attribute.Name.Namespace == XNamespace.None ? element.GetDefaultNamespace() : attribute.Name.Namespace, name.Substring(0, dot));
                 IXamlMember member = FindMember(owner, name.Substring(dot + 1)) ?? throw new InvalidDataException("unknown attribute: " + element.Name.LocalName + "." + name);
                 member.SetValue(instance, Parse(member.Type, attribute.Value));
                 Console.WriteLine("{0}.{1} = {2}", element.Name.LocalName, name, Format(member.GetValue(instance)));
@@ -85,9 +85,9 @@ namespace Microsoft.PlayerFramework.Example
             return instance;
         }
 
-        private static IXamlType GetType(XName name, string typeName)
+        private static IXamlType GetType(XNamespace xmlNamespace, string typeName)
         {
-            string fullName = name.NamespaceName.Replace("using:", "") + "." + typeName;
+            string fullName = xmlNamespace.NamespaceName.Replace("using:", "") + "." + typeName;
             return Provider.GetXamlType(fullName) ?? throw new InvalidDataException("unknown element: " + fullName);
         }
 
@@ -109,9 +109,10 @@ namespace Microsoft.PlayerFramework.Example
         private static object Parse(IXamlType type, string text)
         {
             Type underlyingType = Nullable.GetUnderlyingType(type.UnderlyingType) ?? type.UnderlyingType;
+            // The framework turns the names of its own enums into values itself; the library's go through the type info.
             if (type.UnderlyingType.IsEnum)
             {
-                return type.CreateFromString(text);
+                return type.UnderlyingType.Assembly == typeof(Windows.UI.Xaml.DependencyObject).Assembly ? Enum.Parse(type.UnderlyingType, text) : type.CreateFromString(text);
             }
             if (underlyingType == typeof(TimeSpan))
             {

@@ -16,6 +16,19 @@ namespace ImageProcessor.Example
                 return 2;
             }
 
+            try
+            {
+                return Run(args);
+            }
+            catch (Exception e)
+            {
+                Console.Error.WriteLine(e.Message);
+                return 1;
+            }
+        }
+
+        private static int Run(string[] args)
+        {
             string input = args[0];
             string outputDirectory = args[1];
             int width = int.Parse(args[2]);
