@@ -148,7 +148,7 @@ namespace ImageProcessor
                         // The white fill must come before DrawImage, otherwise it would cover the
                         // picture; without it the margins stay transparent, as in the square
                         // canvases.
-                        graphics.FillRectangle(new SolidBrush(Color.White), 0, 0, 620, 300);
+                        graphics.FillRectangle(Brushes.White, 0, 0, 620, 300);
 
                         graphics.SmoothingMode = SmoothingMode.AntiAlias;
                         graphics.InterpolationMode = InterpolationMode.HighQualityBicubic;
