@@ -141,14 +141,14 @@ namespace ImageProcessor
                 int newX = (splashWidth - width) / 2;
                 int newY = (splashHeight - height) / 2;
 
-                using (var squareCanvas = new Bitmap(splashWidth, splashHeight))
+                using (var splashCanvas = new Bitmap(splashWidth, splashHeight))
                 {
-                    using (var graphics = Graphics.FromImage(squareCanvas))
+                    using (var graphics = Graphics.FromImage(splashCanvas))
                     {
                         // The white fill must come before DrawImage, otherwise it would cover the
                         // picture; without it the margins stay transparent, as in the square
                         // canvases.
-                        graphics.FillRectangle(Brushes.White, 0, 0, 620, 300);
+                        graphics.FillRectangle(Brushes.White, 0, 0, splashWidth, splashHeight);
 
                         graphics.SmoothingMode = SmoothingMode.AntiAlias;
                         graphics.InterpolationMode = InterpolationMode.HighQualityBicubic;
@@ -156,7 +156,7 @@ namespace ImageProcessor
                         graphics.DrawImage(originalFile, newX, newY, width, height);
                     }
 
-                    squareCanvas.Save(outputFileName, imageFormat);
+                    splashCanvas.Save(outputFileName, imageFormat);
                 }
             }
         }
