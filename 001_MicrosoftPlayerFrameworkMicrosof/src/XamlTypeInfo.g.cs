@@ -39,7 +39,7 @@ namespace Microsoft.PlayerFramework.Microsoft_Win81_PlayerFramework_Xaml_XamlTyp
             }
             if ((result != null)) {
                 _xamlTypeCacheByName.Add(typeName, result);
-                _xamlTypeCacheByType.Add(((System.Type)(result.UnderlyingType)), result);
+                _xamlTypeCacheByType.Add(result.UnderlyingType, result);
             }
             return result;
         }
