@@ -1072,7 +1072,7 @@ namespace Microsoft.PlayerFramework
         public Uri Source { get; set; }
     }
 
-    public class AudioStream : object
+    public class AudioStream
     {
         public string Name { get; set; }
 
